@@ -51,7 +51,7 @@ public class AdsFromResume : MonoBehaviour {
     {
         // Needs at least 2 seconds since the last show; a skipped resume re-arms
         // bShowAdsFromResume for next time.
-        if ((Time.time - preTime) >= (2) && bShowAdsFromResume)
+        if ((Time.time - preTime) >= 2 && bShowAdsFromResume)
         {
             preTime = Time.time;
             showAllAds2();
